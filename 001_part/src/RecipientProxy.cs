@@ -17,88 +17,88 @@ namespace SE.GOV.MM.Integration.FaR.RecipientProxy
     [XmlSerializerFormat(SupportFaults = true)]
     public interface RecipientPortv2
     {
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         getAccountPreferencesResponse getAccountPreferences(getAccountPreferencesRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<getAccountPreferencesResponse> getAccountPreferencesAsync(getAccountPreferencesRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         getPendingAccountPreferencesResponse getPendingAccountPreferences(getPendingAccountPreferencesRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<getPendingAccountPreferencesResponse> getPendingAccountPreferencesAsync(getPendingAccountPreferencesRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         deletePendingAccountPreferencesResponse deletePendingAccountPreferences(deletePendingAccountPreferencesRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<deletePendingAccountPreferencesResponse> deletePendingAccountPreferencesAsync(deletePendingAccountPreferencesRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         storeAccountPreferencesResponse storeAccountPreferences(storeAccountPreferencesRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<storeAccountPreferencesResponse> storeAccountPreferencesAsync(storeAccountPreferencesRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         isReachableResponse isReachable(isReachableRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<isReachableResponse> isReachableAsync(isReachableRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         isRegisteredResponse isRegistered(isRegisteredRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<isRegisteredResponse> isRegisteredAsync(isRegisteredRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         registerResponse register(registerRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<registerResponse> registerAsync(registerRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         deregisterResponse deregister(deregisterRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<deregisterResponse> deregisterAsync(deregisterRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         getPendingAccountRequestResponse getPendingAccountRequest(getPendingAccountRequestRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<getPendingAccountRequestResponse> getPendingAccountRequestAsync(getPendingAccountRequestRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         deletePendingAccountRequestResponse deletePendingAccountRequest(deletePendingAccountRequestRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<deletePendingAccountRequestResponse> deletePendingAccountRequestAsync(deletePendingAccountRequestRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         changeServiceSupplierResponse changeServiceSupplier(changeServiceSupplierRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<changeServiceSupplierResponse> changeServiceSupplierAsync(changeServiceSupplierRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         getPendingChangeServiceSupplierResponse getPendingChangeServiceSupplier(getPendingChangeServiceSupplierRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<getPendingChangeServiceSupplierResponse> getPendingChangeServiceSupplierAsync(getPendingChangeServiceSupplierRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         deletePendingChangeServiceSupplierResponse deletePendingChangeServiceSupplier(deletePendingChangeServiceSupplierRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<deletePendingChangeServiceSupplierResponse> deletePendingChangeServiceSupplierAsync(deletePendingChangeServiceSupplierRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         isAuthorizedSignerResponse isAuthorizedSigner(isAuthorizedSignerRequest request);
 
-        [OperationContract(Action = "", ReplyAction = "*")]
+        [OperationContract(Action = "", ReplyAction = "*"), XmlSerializerFormat(SupportFaults = true)]
         Task<isAuthorizedSignerResponse> isAuthorizedSignerAsync(isAuthorizedSignerRequest request);
     }
 
