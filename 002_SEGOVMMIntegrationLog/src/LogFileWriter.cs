@@ -2,10 +2,14 @@ namespace SE.GOV.MM.Integration.Log
 {
     using System;
     using System.IO;
+    using System.Runtime.CompilerServices;
     using System.Text;
 
     internal static class LogFileWriter
     {
+        // One write at a time, so two threads cannot both find the day's file missing and the
+        // second Create truncate the first one's line.
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void WriteLogMessageToFile(string filepath, string message)
         {
             FileInfo file = new FileInfo(filepath);
